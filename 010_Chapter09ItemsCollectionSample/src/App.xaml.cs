@@ -1,0 +1,8 @@
+namespace Chapter_09_ItemsCollectionSample
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}

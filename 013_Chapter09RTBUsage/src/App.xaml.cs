@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Chapter_09_RTBUsage
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Chapter_11_PensAndBrushes
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}

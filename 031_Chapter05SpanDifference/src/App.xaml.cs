@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Chapter_05_SpanDifference;
+
+public partial class App : Application
+{
+}
