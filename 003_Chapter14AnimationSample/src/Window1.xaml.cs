@@ -25,6 +25,7 @@ public partial class Window1 : Window
         Storyboard myTimeline = TryFindResource("ShowEasing") as Storyboard;
         if (myTimeline != null)
         {
+            myTimeline.Completed -= new EventHandler(myTimeline_Completed);
             myTimeline.Completed += new EventHandler(myTimeline_Completed);
             // Passing the window lets TargetName "rectangle" resolve in its name scope.
             myTimeline.Begin(this);
