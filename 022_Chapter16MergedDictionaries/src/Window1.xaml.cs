@@ -107,7 +107,7 @@ namespace Chapter_16_MergedDictionaries
         {
             // Skip over the repositioning if the skin is already at
             // the bottom of the collection.
-            if (OldPostion == Application.Current.Resources.MergedDictionaries.Count)
+            if (OldPostion == Application.Current.Resources.MergedDictionaries.Count - 1)
                 return;
 
             // Grab the skin thats already loaded.
