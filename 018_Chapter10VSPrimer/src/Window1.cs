@@ -55,8 +55,9 @@ namespace Chapter_10_VSPrimer
             MyCar.Model = Car.CarModel.Mustang;
             // Opening the door is only offered once the car has been built here.
             btnOpenDoor.IsEnabled = true;
-            // Each click adds another handler, so after three clicks one door opening shows three
-            // message boxes.
+            // Removing the handler first keeps a single one however often Make Car is clicked, so
+            // one door opening shows one message box.
+            MyCar.DoorOpen -= new Car.DoorOpenDelegate(MyCar_DoorOpen);
             MyCar.DoorOpen += new Car.DoorOpenDelegate(MyCar_DoorOpen);
         }
 
@@ -162,12 +163,11 @@ namespace Chapter_10_VSPrimer
             if (!myIntCollection.Contains(62))
                 myIntCollection.Add(62);
 
-            // Dictionary.Add throws on an existing key, so a second click fails here because 4 is
-            // already present.
-            myDictionary.Add(4, "The number 4");
-            myDictionary.Add(14, "The number 14");
-            myDictionary.Add(24, "The number 24");
-            myDictionary.Add(34, "The number 34");
+            // The indexer replaces an existing key, so a second click stores the same entries again.
+            myDictionary[4] = "The number 4";
+            myDictionary[14] = "The number 14";
+            myDictionary[24] = "The number 24";
+            myDictionary[34] = "The number 34";
 
             if (!myDictionary.ContainsKey(15))
                 myDictionary.Add(15, "The number is 15");
@@ -189,12 +189,12 @@ namespace Chapter_10_VSPrimer
             int intPlateNumber4 = 5553197;
             int intPlateNumber5 = 5558724;
 
-            // Plate numbers are the keys, so clicking twice throws on the first repeated plate.
-            CarsInStock.Add(intPlateNumber1, MakeNewCar(4, 4, 3, Car.CarModel.Bronco));
-            CarsInStock.Add(intPlateNumber2, MakeNewCar(2, 4, 2, Car.CarModel.Mustang));
-            CarsInStock.Add(intPlateNumber3, MakeNewCar(2, 4, 4, Car.CarModel.Mustang));
-            CarsInStock.Add(intPlateNumber4, MakeNewCar(4, 4, 4, Car.CarModel.Escort));
-            CarsInStock.Add(intPlateNumber5, MakeNewCar(4, 4, 3, Car.CarModel.Bronco));
+            // Plate numbers are the keys, so clicking again replaces the cars on the same plates.
+            CarsInStock[intPlateNumber1] = MakeNewCar(4, 4, 3, Car.CarModel.Bronco);
+            CarsInStock[intPlateNumber2] = MakeNewCar(2, 4, 2, Car.CarModel.Mustang);
+            CarsInStock[intPlateNumber3] = MakeNewCar(2, 4, 4, Car.CarModel.Mustang);
+            CarsInStock[intPlateNumber4] = MakeNewCar(4, 4, 4, Car.CarModel.Escort);
+            CarsInStock[intPlateNumber5] = MakeNewCar(4, 4, 3, Car.CarModel.Bronco);
             btnUpdateServiceStatus.IsEnabled = true;
         }
 
