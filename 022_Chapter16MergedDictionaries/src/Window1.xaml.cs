@@ -139,8 +139,8 @@ namespace Chapter_16_MergedDictionaries
             // Did the user pick a file?
             if (loadSkin.ShowDialog() == true)
             {
-                // Open the stream.
-                System.IO.Stream fileStream = loadSkin.OpenFile();
+                // Open the stream; it is closed when this block ends, also when parsing throws.
+                using System.IO.Stream fileStream = loadSkin.OpenFile();
 
                 // Create resource dictionary and assign it the skin file selected.
                 ResourceDictionary rd =
