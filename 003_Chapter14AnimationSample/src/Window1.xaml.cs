@@ -32,7 +32,7 @@ public partial class Window1 : Window
         }
 
         // Try it from the template
-        ControlTemplate ct = btnPropertyTrigger.Template as ControlTemplate;
+        ControlTemplate ct = btnPropertyTrigger.Template;
         Storyboard sb = ct.Resources["DoMouseMove"] as Storyboard;
         // Begin with the button and its template resolves "border" inside the applied template.
         if (sb != null)
